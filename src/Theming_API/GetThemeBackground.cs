@@ -1,0 +1,80 @@
+using System;
+using System.Drawing;
+using System.IO;
+
+namespace Windows_Cytevex_1.Theming_API
+{
+    partial class GetThemeBackground
+    {
+        /// <summary>
+        /// Each field holds a Base64-encoded picture for one theme. GetBackdrop maps theme names to
+        /// these fields.
+        /// </summary>
+        private static string blue = "";
+        private static string red = "";
+        private static string green = "";
+        private static string purple = "";
+        private static string electric = "";
+
+        /// <summary>
+        /// The saved theme setting is read on every call, so a changed setting takes effect on the
+        /// next call.
+        /// </summary>
+        public static Image Background()
+        {
+            return GetBackdrop(Properties.Settings.Default.Theme);
+
+
+        }
+
+        private static Image GetBackdrop(string themeName)
+        {
+            
+
+            byte[] x;
+
+            // Names must match exactly, including case. Any other value, null included, falls back
+            // to blue.
+            switch (themeName)
+            {
+                case "red":
+                    x = Convert.FromBase64String(red);
+                    break;
+                case "blue":
+                    x = Convert.FromBase64String(blue);
+                    break;
+                case "purple":
+                    x = Convert.FromBase64String(purple);
+                    break;
+                case "green":
+                    x = Convert.FromBase64String(green);
+                    break;
+                case "electric":
+                    x = Convert.FromBase64String(electric);
+                    break;
+                default:
+                    x = Convert.FromBase64String(blue);
+                    break;
+            }
+
+            Image image;
+            // If the picture cannot be read, the result is null rather than an exception, so
+            // callers must handle a missing background.
+            try
+            {
+                using (MemoryStream ms = new MemoryStream(x))
+                {
+                    image = Image.FromStream(ms);
+                }
+            }
+            catch
+            {
+                return null;
+            }
+            return image;
+            
+            
+           
+        }
+    }
+}

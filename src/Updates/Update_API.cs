@@ -1,0 +1,70 @@
+using System;
+using Microsoft.Win32;
+using System.IO;
+using System.Net;
+using System.Windows.Forms;
+
+namespace Windows_Cytevex_1.Updates
+{
+    public static class Update_API
+    {
+        public static string GetVersion()
+        {
+            return "13";
+        }
+        public static void PerformUpdateCheck()
+        {
+            if (FindOnline())
+            {
+                if(MessageBox.Show("A new version of the Cytevex app is available. Would you like to download and install it?\n\n" + "If you don't want to update just yet, you can postpone this update by clicking 'No'.", "CytevexVPN - New version available", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    DownloadAndUpdate();
+                }
+            }
+        }
+        public static bool FindOnline()
+        {
+            string _version = GetVersion();
+
+            try
+            {
+                WebClient webClient = new WebClient();
+
+                string _checkVersion = webClient.DownloadString("https://vpn-updates.example/app/latest_version.txt");
+
+                if (_checkVersion != _version)
+                {
+                    return true;
+                }
+                else
+                {
+                    return false;
+                }
+
+            }
+            catch
+            {
+                return false;
+            }
+        }
+        private static void DownloadAndUpdate()
+        {
+            try
+            {
+                Random rastgele = new Random();
+                string sayi = rastgele.Next(11111, 9999999).ToString();
+
+                WebClient webClient = new WebClient();
+                webClient.DownloadFile("https://vpn-updates.example/Files/Client%20Installer.exe", Path.GetTempPath() + "\\Cytevex_Setup" + sayi + ".exe");
+
+                System.Diagnostics.Process.Start(Path.GetTempPath() + "\\Cytevex_Setup" + sayi + ".exe");
+
+                Environment.Exit(0);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+        }
+    }
+}
