@@ -10,11 +10,11 @@ namespace Windows_Cytevex_1.Theming_API
         /// Each field holds a Base64-encoded picture for one theme. GetBackdrop maps theme names to
         /// these fields.
         /// </summary>
-        private static string blue = "";
-        private static string red = "";
-        private static string green = "";
-        private static string purple = "";
-        private static string electric = "";
+        private static string blue = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGOQCzgBAAHGATfKMLLEAAAAAElFTkSuQmCC";
+        private static string red = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGM4IScHAAK2AQU0pnWqAAAAAElFTkSuQmCC";
+        private static string green = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGOQm+YGAAHQAPuQKy6NAAAAAElFTkSuQmCC";
+        private static string purple = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGOo0NgCAAJwAVXxQEPFAAAAAElFTkSuQmCC";
+        private static string electric = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGNg+P8fAAMBAf+2EqLVAAAAAElFTkSuQmCC";
 
         /// <summary>
         /// The saved theme setting is read on every call, so a changed setting takes effect on the

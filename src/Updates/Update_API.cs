@@ -30,7 +30,7 @@ namespace Windows_Cytevex_1.Updates
             {
                 WebClient webClient = new WebClient();
 
-                string _checkVersion = webClient.DownloadString("https://vpn-updates.example/app/latest_version.txt");
+                string _checkVersion = webClient.DownloadString(Properties.Settings.Default.UpdateServer + "app/latest_version.txt");
 
                 if (_checkVersion != _version)
                 {
@@ -55,7 +55,7 @@ namespace Windows_Cytevex_1.Updates
                 string sayi = rastgele.Next(11111, 9999999).ToString();
 
                 WebClient webClient = new WebClient();
-                webClient.DownloadFile("https://vpn-updates.example/Files/Client%20Installer.exe", Path.GetTempPath() + "\\Cytevex_Setup" + sayi + ".exe");
+                webClient.DownloadFile(Properties.Settings.Default.UpdateServer + "Files/Client%20Installer.exe", Path.GetTempPath() + "\\Cytevex_Setup" + sayi + ".exe");
 
                 System.Diagnostics.Process.Start(Path.GetTempPath() + "\\Cytevex_Setup" + sayi + ".exe");
 

@@ -20,6 +20,7 @@ namespace Windows_Cytevex_1.Frontend.New
             if (Windows_Cytevex_1.Properties.Settings.Default.OpenBottomRight)
             {
                 System.Drawing.Rectangle desk = Screen.GetWorkingArea(this);
+                this.StartPosition = FormStartPosition.Manual;
                 this.Location = new System.Drawing.Point(
                     desk.Right - this.Size.Width - 5,
                     desk.Bottom - this.Size.Height - 5
