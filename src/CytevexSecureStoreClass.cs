@@ -147,12 +147,13 @@ namespace Windows_Cytevex_1 {
         if (!dirExists())
           createDirectory();
 
-        // An existing file is kept, so only a new file receives these credentials.
-        if (!exists())
+        // An existing file is kept as it is, so only a new file receives these credentials.
+        if (!exists()) {
           File.WriteAllText(vssPath, $"{usernameEncrypted}{Environment.NewLine}{passwordEncrypted}"); // Write the VSS file.
 
-        // Adds the outer layer over the two separately encrypted lines.
-        LockVSS(); // Lock the VSS
+          // Adds the outer layer over the two separately encrypted lines.
+          LockVSS(); // Lock the VSS
+        }
 
       } catch { return; }
 

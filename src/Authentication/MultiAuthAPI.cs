@@ -50,7 +50,7 @@ namespace Windows_Cytevex_1.Authentication
         public static bool AlreadyPairExists()
         {
             string[] vssFile = CytevexSecureStoreClass.ReadVSS();
-            // A pair counts as existing once the store has a third line, the index Check reads.
+            // A pair counts as existing once the store has a third line, the first pairing's hash.
             if(vssFile.Length > 2)
             {
                 return true;
@@ -72,9 +72,8 @@ namespace Windows_Cytevex_1.Authentication
                 string computedHash = CytevexSecureStoreClass.Hash(auth);
 
                 string[] vssFile = CytevexSecureStoreClass.ReadVSS();
-                // Only the third line is compared; entries appended by later pairings are never
-                // read here.
-                string FirstOrLastHashInVSS = vssFile[2];
+                // The last line holds the newest pairing's hash, which the key file now holds.
+                string FirstOrLastHashInVSS = vssFile[vssFile.Length - 1];
 
                 if(computedHash == FirstOrLastHashInVSS)
                 {
