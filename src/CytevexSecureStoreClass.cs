@@ -155,7 +155,10 @@ namespace Windows_Cytevex_1 {
           LockVSS(); // Lock the VSS
         }
 
-      } catch { return; }
+      } catch (Exception ex) {
+        // Failures are only shown to the user; the caller gets no result.
+        MessageBox.Show(ex.ToString());
+      }
 
     }
   }

@@ -45,7 +45,9 @@ namespace Windows_Cytevex_1.Tests
         {
             CytevexSecureStoreClass.CreateVSS("alice", "pw1");
             string drive = Drive("drive");
+            File.WriteAllText(drive + "CytevexAuth.key", CytevexSecureStoreClass.Generate_Str());
             Assert.False(MultiAuthAPI.AlreadyPairExists());
+            Assert.False(MultiAuthAPI.Check(drive));
 
             MultiAuthAPI.CreatePair(drive);
             Assert.True(MultiAuthAPI.AlreadyPairExists());

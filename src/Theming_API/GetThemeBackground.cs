@@ -62,10 +62,8 @@ namespace Windows_Cytevex_1.Theming_API
             // callers must handle a missing background.
             try
             {
-                using (MemoryStream ms = new MemoryStream(x))
-                {
-                    image = Image.FromStream(ms);
-                }
+                // The stream stays open, as GDI+ reads from it for as long as the image lives.
+                image = Image.FromStream(new MemoryStream(x));
             }
             catch
             {

@@ -28,9 +28,11 @@ namespace Windows_Cytevex_1.Updates
 
             try
             {
-                WebClient webClient = new WebClient();
-
-                string _checkVersion = webClient.DownloadString(Properties.Settings.Default.UpdateServer + "app/latest_version.txt");
+                string _checkVersion;
+                using (WebClient webClient = new WebClient())
+                {
+                    _checkVersion = webClient.DownloadString(Properties.Settings.Default.UpdateServer + "app/latest_version.txt");
+                }
 
                 if (_checkVersion != _version)
                 {
@@ -54,8 +56,10 @@ namespace Windows_Cytevex_1.Updates
                 Random rastgele = new Random();
                 string sayi = rastgele.Next(11111, 9999999).ToString();
 
-                WebClient webClient = new WebClient();
-                webClient.DownloadFile(Properties.Settings.Default.UpdateServer + "Files/Client%20Installer.exe", Path.GetTempPath() + "\\Cytevex_Setup" + sayi + ".exe");
+                using (WebClient webClient = new WebClient())
+                {
+                    webClient.DownloadFile(Properties.Settings.Default.UpdateServer + "Files/Client%20Installer.exe", Path.GetTempPath() + "\\Cytevex_Setup" + sayi + ".exe");
+                }
 
                 System.Diagnostics.Process.Start(Path.GetTempPath() + "\\Cytevex_Setup" + sayi + ".exe");
 
