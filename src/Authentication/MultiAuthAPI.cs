@@ -73,9 +73,9 @@ namespace Windows_Cytevex_1.Authentication
 
                 string[] vssFile = CytevexSecureStoreClass.ReadVSS();
                 // The last line holds the newest pairing's hash, which the key file now holds.
-                string FirstOrLastHashInVSS = vssFile[vssFile.Length - 1];
+                string lastHashInVSS = vssFile[vssFile.Length - 1];
 
-                if(computedHash == FirstOrLastHashInVSS)
+                if(computedHash == lastHashInVSS)
                 {
                     return true;
                 }
