@@ -31,45 +31,43 @@ namespace Windows_Cytevex_1.Theming_API
         {
             
 
-            byte[] x;
+            byte[] picture;
 
             // Names must match exactly, including case. Any other value, null included, falls back
             // to blue.
             switch (themeName)
             {
                 case "red":
-                    x = Convert.FromBase64String(red);
+                    picture = Convert.FromBase64String(red);
                     break;
                 case "blue":
-                    x = Convert.FromBase64String(blue);
+                    picture = Convert.FromBase64String(blue);
                     break;
                 case "purple":
-                    x = Convert.FromBase64String(purple);
+                    picture = Convert.FromBase64String(purple);
                     break;
                 case "green":
-                    x = Convert.FromBase64String(green);
+                    picture = Convert.FromBase64String(green);
                     break;
                 case "electric":
-                    x = Convert.FromBase64String(electric);
+                    picture = Convert.FromBase64String(electric);
                     break;
                 default:
-                    x = Convert.FromBase64String(blue);
+                    picture = Convert.FromBase64String(blue);
                     break;
             }
 
-            Image image;
             // If the picture cannot be read, the result is null rather than an exception, so
             // callers must handle a missing background.
             try
             {
                 // The stream stays open, as GDI+ reads from it for as long as the image lives.
-                image = Image.FromStream(new MemoryStream(x));
+                return Image.FromStream(new MemoryStream(picture));
             }
             catch
             {
                 return null;
             }
-            return image;
             
             
            
