@@ -24,8 +24,6 @@ namespace Windows_Cytevex_1.Updates
         }
         public static bool FindOnline()
         {
-            string _version = GetVersion();
-
             try
             {
                 string _checkVersion;
@@ -34,7 +32,7 @@ namespace Windows_Cytevex_1.Updates
                     _checkVersion = webClient.DownloadString(Properties.Settings.Default.UpdateServer + "app/latest_version.txt");
                 }
 
-                if (_checkVersion != _version)
+                if (_checkVersion != GetVersion())
                 {
                     return true;
                 }
@@ -53,15 +51,15 @@ namespace Windows_Cytevex_1.Updates
         {
             try
             {
-                Random rastgele = new Random();
-                string sayi = rastgele.Next(11111, 9999999).ToString();
+                Random random = new Random();
+                string number = random.Next(11111, 9999999).ToString();
 
                 using (WebClient webClient = new WebClient())
                 {
-                    webClient.DownloadFile(Properties.Settings.Default.UpdateServer + "Files/Client%20Installer.exe", Path.GetTempPath() + "\\Cytevex_Setup" + sayi + ".exe");
+                    webClient.DownloadFile(Properties.Settings.Default.UpdateServer + "Files/Client%20Installer.exe", Path.GetTempPath() + "\\Cytevex_Setup" + number + ".exe");
                 }
 
-                System.Diagnostics.Process.Start(Path.GetTempPath() + "\\Cytevex_Setup" + sayi + ".exe");
+                System.Diagnostics.Process.Start(Path.GetTempPath() + "\\Cytevex_Setup" + number + ".exe");
 
                 Environment.Exit(0);
             }
