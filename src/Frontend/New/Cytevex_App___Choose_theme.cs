@@ -81,7 +81,7 @@ namespace Windows_Cytevex_1.Frontend.New
 
             // Saved on every change rather than on Continue, so closing the window any other way
             // still keeps the choice.
-            Windows_Cytevex_1.Properties.Settings.Default.Save();
+            Properties.Settings.Default.Save();
 
             this.BackgroundImage = GetThemeBackground.Background();
         }

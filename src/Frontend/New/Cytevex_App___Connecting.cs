@@ -17,11 +17,11 @@ namespace Windows_Cytevex_1.Frontend.New
 
             // Keeps a 5 px gap inside the working area, which excludes the taskbar; e.g. a
             // 1920×1040 working area and a 600×770 window give location (1315, 265).
-            if (Windows_Cytevex_1.Properties.Settings.Default.OpenBottomRight)
+            if (Properties.Settings.Default.OpenBottomRight)
             {
-                System.Drawing.Rectangle desk = Screen.GetWorkingArea(this);
+                Rectangle desk = Screen.GetWorkingArea(this);
                 this.StartPosition = FormStartPosition.Manual;
-                this.Location = new System.Drawing.Point(
+                this.Location = new Point(
                     desk.Right - this.Size.Width - 5,
                     desk.Bottom - this.Size.Height - 5
                 );
